@@ -1,0 +1,34 @@
+using System;
+using Autodesk.Revit.DB.ExtensibleStorage;
+
+namespace TorteVia.Revit.FramingDimensioning.Common.Factories
+{
+    public class SchemaFactory : IFactory<Schema, Guid>
+    {
+        private string _name;
+
+        public SchemaFactory(string name)
+        {
+            _name = name;
+        }
+
+        public Schema Create(Guid id)
+        {
+            // Without a type argument, map values default to string.
+            return this.Create<string>(id);
+        }
+
+        public Schema
+            Create<T>(Guid id)
+        {
+            SchemaBuilder b = new SchemaBuilder(id);
+            // Public read and write access lets any add-in read or change data stored under this
+            // schema.
+            b.SetReadAccessLevel(AccessLevel.Public);
+            b.SetWriteAccessLevel(AccessLevel.Public);
+            b.SetSchemaName(_name);
+            b.AddMapField("name", typeof(Guid), typeof(T));
+            return b.Finish();
+        }
+    }
+}
