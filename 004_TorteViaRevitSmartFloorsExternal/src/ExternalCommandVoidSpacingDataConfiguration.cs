@@ -1,10 +1,17 @@
+using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
 namespace TorteVia.Revit.SmartFloors.ExternalCommands
 {
-    public class ExternalCommandVoidSpacingDataConfiguration
+    [Transaction(TransactionMode.Manual)]
+    public class ExternalCommandVoidSpacingDataConfiguration : IExternalCommand
     {
+        public Result Execute(ExternalCommandData commandData, ref string message, ElementSet elements)
+        {
+            return ConfigureVoidSpacingData(commandData.Application, ref message, elements);
+        }
+
         public static Result ConfigureVoidSpacingData(UIApplication uiApp, ref string message, ElementSet elements)
         {
             try

@@ -11,9 +11,9 @@ namespace TorteVia.SmartBrowser.Mui
         [MethodImpl(MethodImplOptions.NoInlining)]//must be NoInling to get calling assembly
         public static string GetString(string mlCode, string defaultValue = "")
         {
-            // GetExecutingAssembly always yields the assembly holding this class, whichever
-            // assembly calls GetString.
-            return Ac.Mui.Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue, null, false, false);
+            // GetCallingAssembly yields the assembly that calls GetString, so each caller gets its
+            // own strings.
+            return Ac.Mui.Localization.GetString(Assembly.GetCallingAssembly(), mlCode, defaultValue, null, false, false);
         }
 
         public static void SetControlsText(System.Windows.Forms.Control container)

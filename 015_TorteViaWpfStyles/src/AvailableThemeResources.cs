@@ -1,8 +1,3 @@
-using TorteVia.Wpf.Styles.Controls.Windows;
-using TorteVia.Wpf.Styles.Menus;
-using Ac.WpfControls.CommandBars;
-using Ac.WpfControls.Panels;
-using Ac.WpfControls.SemanticTree;
 using Microsoft.Win32;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,0 +1,9 @@
+namespace TorteVia.CommonControls.Filtering.Implementations.Persistance
+{
+    public enum FilterCondition
+    {
+        Equal,
+        NotEqual,
+        Contains
+    }
+}

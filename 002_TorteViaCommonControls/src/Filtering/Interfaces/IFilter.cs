@@ -1,0 +1,7 @@
+namespace TorteVia.Common.Filtering.Interfaces
+{
+    public interface IFilter<T>
+    {
+        bool IsMatch(T item);
+    }
+}

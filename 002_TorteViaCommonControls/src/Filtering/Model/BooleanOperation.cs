@@ -1,0 +1,8 @@
+namespace TorteVia.Common.Filtering.Model
+{
+    public enum BooleanOperation
+    {
+        And,
+        Or
+    }
+}

@@ -1,0 +1,7 @@
+namespace TorteVia.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    Default,
+    Sloped
+}

@@ -1,0 +1,12 @@
+namespace TorteVia.Wpf.Extensions
+{
+    /// <summary>
+    /// Creating one loads this library early.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+        public WpfStylesPreload()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorteVia.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorteVia.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorteVia.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    /// <summary>
+    /// The kind of a machining command.
+    /// </summary>
+    public enum CncCommand
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Autodesk.Revit.DB;
+
+namespace TorteVia.ElementExtentions.StorageClasses {
+    /// <summary>
+    /// An inserted element and the element it was inserted for.
+    /// </summary>
+    public class InsertedElementDataItem {
+        public Element RelatedElement;
+        public Element InsertedElement;
+    }
+}

@@ -1,0 +1,8 @@
+namespace TorteVia.Wpf.Styles;
+
+/// <summary>
+/// The resources of one theme.
+/// </summary>
+internal interface IThemeResources
+{
+}

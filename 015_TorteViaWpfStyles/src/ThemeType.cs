@@ -1,0 +1,7 @@
+namespace TorteVia.Wpf.Styles;
+
+internal enum ThemeType
+{
+	Light,
+	Dark
+}

@@ -1,0 +1,5 @@
+namespace TorteVia.Wpf.Styles;
+
+internal class DarkTheme : IThemeResources
+{
+}

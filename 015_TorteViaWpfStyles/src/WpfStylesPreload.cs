@@ -1,0 +1,11 @@
+namespace TorteVia.Wpf.Styles;
+
+/// <summary>
+/// Creating one loads this library early.
+/// </summary>
+public class WpfStylesPreload
+{
+	public WpfStylesPreload()
+	{
+	}
+}

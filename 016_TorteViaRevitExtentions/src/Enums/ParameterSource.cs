@@ -1,0 +1,7 @@
+namespace TorteVia.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Builtin
+    }
+}
