@@ -25,7 +25,12 @@ namespace Autodesk.Revit.DB
         public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
 
         public double GetLength() => Math.Sqrt(X * X + Y * Y + Z * Z);
-        public XYZ Normalize() => new XYZ(X / GetLength(), Y / GetLength(), Z / GetLength());
+        public XYZ Normalize()
+        {
+            var length = GetLength();
+            return new XYZ(X / length, Y / length, Z / length);
+        }
+
         public bool IsAlmostEqualTo(XYZ other) => (this - other).GetLength() < 1e-9;
         public override string ToString() => $"({X}, {Y}, {Z})";
     }
@@ -39,7 +44,6 @@ namespace Autodesk.Revit.DB
             _ends = new[] { start, end };
         }
 
-        public double Length => (_ends[1] - _ends[0]).GetLength();
         public XYZ GetEndPoint(int index) => _ends[index];
         public Reference GetEndPointReference(int index) => new Reference(_ends[index]);
     }
@@ -64,7 +68,6 @@ namespace Autodesk.Revit.DB
 
     public class ReferenceArray : List<Reference>
     {
-        public int Size => Count;
         public void Append(Reference reference) => Add(reference);
     }
 
