@@ -1,5 +1,5 @@
 // Does Revit's part for the Smart Floors command: makes the stand-in application and command data,
-// runs the command's Execute and prints the Result.
+// runs the command's Execute and prints the Result, and the message when the command sets one.
 using System;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -7,4 +7,5 @@ using TorteVia.Revit.SmartFloors.ExternalCommands;
 
 var message = "";
 IExternalCommand command = new ExternalCommandVoidSpacingDataConfiguration();
-Console.WriteLine(command.Execute(new ExternalCommandData { Application = new UIApplication() }, ref message, new ElementSet()));
+var result = command.Execute(new ExternalCommandData { Application = new UIApplication() }, ref message, new ElementSet());
+Console.WriteLine(message == "" ? $"{result}" : $"{result}: {message}");

@@ -21,7 +21,7 @@ namespace Autodesk.Revit.Attributes
 
 namespace Autodesk.Revit.UI
 {
-    public enum Result { Succeeded, Cancelled }
+    public enum Result { Failed = -1, Succeeded, Cancelled }
 
     public interface IExternalCommand
     {

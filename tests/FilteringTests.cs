@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using TorteVia.Common.Filtering.Interfaces;
@@ -49,7 +50,7 @@ public class FilteringTests
     }
 
     [Fact]
-    public void UnknownParameterIsLeftOutAndNullRulesGiveEmptyFilter()
+    public void UnknownParameterIsLeftOutAndMissingRulesThrow()
     {
         var unknown = new RecursiveFilterSetModel { Filters = new() { Rule("A", FilterCondition.Equal, "x"), Rule("C", FilterCondition.Equal, "1") } };
         Assert.Equal(new[] { "A=x,B=y" }, Kept(unknown, "A=x,B=y", "A=q,B=y"));
@@ -59,8 +60,7 @@ public class FilteringTests
             Filters = new() { Rule("A", FilterCondition.Equal, "x") },
             RecursiveSets = new() { new() { BooleanOperation = BooleanOperation.Or } }
         };
-        Assert.Equal(new[] { "A=x,B=y" }, Kept(nestedNull, "A=x,B=y", "A=q,B=y"));
-
-        Assert.Equal(new[] { "A=q,B=y" }, Kept(new RecursiveFilterSetModel(), "A=q,B=y"));
+        Assert.Throws<NullReferenceException>(() => Kept(nestedNull, "A=x,B=y"));
+        Assert.Throws<NullReferenceException>(() => Kept(new RecursiveFilterSetModel(), "A=q,B=y"));
     }
 }

@@ -26,11 +26,11 @@ namespace TorteVia.Revit.SmartFloors.ExternalCommands
 
                 return Result.Cancelled;
             }
-            catch
+            catch (System.Exception e)
             {
-                // Any exception, even from creating the form, ends as Cancelled; message is left
-                // unchanged.
-                return Result.Cancelled;
+                // Any exception, even from creating the form, fails the command with its message.
+                message = e.Message;
+                return Result.Failed;
             }
         }
     }

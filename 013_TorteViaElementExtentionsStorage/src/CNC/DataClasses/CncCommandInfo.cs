@@ -3,8 +3,8 @@ using System.ComponentModel;
 namespace TorteVia.ElementExtentions.StorageClasses.CNC.DataClasses
 {
     /// <summary>
-    /// One machining command's settings, with plain get/set properties that can be bound in the
-    /// user interface.
+    /// One machining command's settings, with properties that can be bound in the user interface;
+    /// each setter raises PropertyChanged.
     /// </summary>
     public class CncCommandInfo : INotifyPropertyChanged
     {
@@ -43,31 +43,31 @@ namespace TorteVia.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get { return command; }
-            set { command = value; }
+            set { command = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Command))); }
         }
 
         public string CommandCode
         {
             get { return commandCode; }
-            set { commandCode = value; }
+            set { commandCode = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandCode))); }
         }
 
         public double DimensionFromStartEnd
         {
             get { return dimensionFromStartEnd; }
-            set { dimensionFromStartEnd = value; }
+            set { dimensionFromStartEnd = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DimensionFromStartEnd))); }
         }
 
         public double CommandTolerance
         {
             get { return commandTolerance; }
-            set { commandTolerance = value; }
+            set { commandTolerance = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandTolerance))); }
         }
 
         public double CommandLength
         {
             get { return commandLength; }
-            set { commandLength = value; }
+            set { commandLength = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandLength))); }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;

@@ -32,8 +32,7 @@ namespace TorteVia.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
                 {
                     foreach (var filter in model.RecursiveSets)
                     {
-                        // A nested set that throws returns its own EmptyFilter, which is added
-                        // here, so the rest of this set still applies.
+                        // A nested set that throws passes its exception on to this set's caller.
                         IFilter<TElement> recurringFilter = ConstructRecursiveFilter(filter, availableFilters, filterComposition);
                         filterComposition.Filters.Add(recurringFilter);
                     }
@@ -42,10 +41,10 @@ namespace TorteVia.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
                 return filterComposition;
             } catch (Exception e)
             {
+                // A set that can't be built, such as one with a null Filters list, is not silently
+                // replaced by a filter that matches everything.
+                throw;
             }
-
-            // Reached only when an exception is thrown at this level, such as a null Filters list.
-            return new EmptyFilter<TElement>();
         }
     }
 }   //end of namespace
