@@ -43,11 +43,11 @@ namespace TorteVia.BimTreeCore.UI.Grouping
         }
 
         /// <summary>
-        /// b becomes DialogResult, which the ShowDialog caller receives.
+        /// result becomes DialogResult, which the ShowDialog caller receives.
         /// </summary>
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
-            DialogResult = b;
+            DialogResult = result;
             (DataContext as ViewModelBase).Close -= CloseView;
             Close();
         }

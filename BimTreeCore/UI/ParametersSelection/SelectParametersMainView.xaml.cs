@@ -46,10 +46,10 @@ namespace TorteVia.BimTreeCore.UI.ParametersSelection
             }
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
-            // The caller of ShowDialog gets b as the result.
-            DialogResult = b;
+            // The caller of ShowDialog gets result back.
+            DialogResult = result;
             (DataContext as ViewModelBase).Close -= CloseView;
             Close();
         }

@@ -16,10 +16,10 @@ namespace TorteVia.Revit.SmartFloors.ExternalCommands
         {
             try
             {
-                var lsForm = new Forms.LoadSettingsForm();
+                var loadSettingsForm = new Forms.LoadSettingsForm();
 
                 // Only OK succeeds; any other dialog result cancels.
-                if (lsForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (loadSettingsForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     return Result.Succeeded;
                 }

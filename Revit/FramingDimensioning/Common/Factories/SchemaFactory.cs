@@ -21,14 +21,14 @@ namespace TorteVia.Revit.FramingDimensioning.Common.Factories
         public Schema
             Create<T>(Guid id)
         {
-            SchemaBuilder b = new SchemaBuilder(id);
+            SchemaBuilder schemaBuilder = new SchemaBuilder(id);
             // Public read and write access lets any add-in read or change data stored under this
             // schema.
-            b.SetReadAccessLevel(AccessLevel.Public);
-            b.SetWriteAccessLevel(AccessLevel.Public);
-            b.SetSchemaName(_name);
-            b.AddMapField("name", typeof(Guid), typeof(T));
-            return b.Finish();
+            schemaBuilder.SetReadAccessLevel(AccessLevel.Public);
+            schemaBuilder.SetWriteAccessLevel(AccessLevel.Public);
+            schemaBuilder.SetSchemaName(_name);
+            schemaBuilder.AddMapField("name", typeof(Guid), typeof(T));
+            return schemaBuilder.Finish();
         }
     }
 }

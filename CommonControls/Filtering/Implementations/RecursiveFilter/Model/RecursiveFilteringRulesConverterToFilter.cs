@@ -30,11 +30,11 @@ namespace TorteVia.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
 
                 if (model.RecursiveSets != null)
                 {
-                    foreach (var filter in model.RecursiveSets)
+                    foreach (var recursiveSet in model.RecursiveSets)
                     {
                         // A nested set that throws passes its exception on to this set's caller.
-                        IFilter<TElement> recurringFilter = ConstructRecursiveFilter(filter, availableFilters, filterComposition);
-                        filterComposition.Filters.Add(recurringFilter);
+                        IFilter<TElement> nestedFilter = ConstructRecursiveFilter(recursiveSet, availableFilters, filterComposition);
+                        filterComposition.Filters.Add(nestedFilter);
                     }
                 }
 

@@ -9,13 +9,13 @@ namespace TorteVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
 {
     public class SingleElementMeasurerGeneric : IElementMeasurer<Element>
     {
-        private DocumentContainer _docH;
+        private DocumentContainer _documentContainer;
         private ElementMeasureRule _measurementRule;
         private DimensionTypesRepository _dimensionTypeProvider;
         private View _view;
-        public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
+        public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
         {
-            _docH = docH;
+            _documentContainer = documentContainer;
             _measurementRule = rule;
             _dimensionTypeProvider = dimensionTypeProvider;
             _view = view;
@@ -32,11 +32,11 @@ namespace TorteVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
                 // view is still passed on to MeasureElement.
                 if (_view != null)
                 {
-                    elementMeasurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
+                    elementMeasurer = new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
                 }
                 else
                 {
-                    elementMeasurer = new ElementMeasurerGeneric(_docH.UiDoc);
+                    elementMeasurer = new ElementMeasurerGeneric(_documentContainer.UiDoc);
                 }
                 // The style must be set before MeasureElement, since the dimensions it creates
                 // take the type the rule names.
