@@ -14,12 +14,10 @@ namespace TorteVia.CommonControls.UI.ItemsSelection
         private static void OnLoadedCommandChanged(DependencyObject depObj, DependencyPropertyChangedEventArgs e)
         {
             // Non-elements and null or non-command values are ignored.
-            if (depObj is not FrameworkElement element || e.NewValue is not ICommand)
+            if (depObj is not FrameworkElement element || e.NewValue is not ICommand command)
             {
                 return;
             }
-
-            var command = e.NewValue as ICommand;
 
             element.Loaded += OnElementLoaded(element, command);
         }

@@ -8,8 +8,7 @@ namespace TorteVia.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts
         #region Implementation of ICutsPrecollector
 
         /// <inheritdoc/>
-        public List<CutInfo> Cuts { get; set
-            ; } = new List<CutInfo>();
+        public List<CutInfo> Cuts { get; set; } = new List<CutInfo>();
 
         /// <inheritdoc/>
         public List<CutInfo> CollectPossibleCuts(GeometryParsers.BeamParsers.Interfaces.IParsedElement parsedElement, List<FaceInfo> allFacesCur)

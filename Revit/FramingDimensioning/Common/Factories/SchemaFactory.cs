@@ -15,11 +15,10 @@ namespace TorteVia.Revit.FramingDimensioning.Common.Factories
         public Schema Create(Guid id)
         {
             // Without a type argument, map values default to string.
-            return this.Create<string>(id);
+            return Create<string>(id);
         }
 
-        public Schema
-            Create<T>(Guid id)
+        public Schema Create<T>(Guid id)
         {
             SchemaBuilder schemaBuilder = new SchemaBuilder(id);
             // Public read and write access lets any add-in read or change data stored under this

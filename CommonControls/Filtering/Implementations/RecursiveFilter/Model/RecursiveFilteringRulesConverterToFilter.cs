@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using TorteVia.Common.Filtering.Model;
 using TorteVia.Common.Filtering.Implementations;
@@ -12,39 +11,31 @@ namespace TorteVia.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
     {
         public static IFilter<TElement> ConstructRecursiveFilter(RecursiveFilterSetModel model, List<IFilterBy<TElement, TParameter, object>> availableFilters, ICompositionFilter<TElement> filterComposition = null)
         {
-            try
+            // The boolean operation chosen here combines this set's own rules and its nested
+            // sets into one filter.
+            filterComposition = new CompositionElementFilterFactory<TElement>().Construct(model.BooleanOperation);
+
+            foreach (var filter in model.Filters)
             {
-                // The boolean operation chosen here combines this set's own rules and its nested
-                // sets into one filter.
-                filterComposition = new CompositionElementFilterFactory<TElement>().Construct(model.BooleanOperation);
+                ParameterValueFilter<TElement, TParameter> parameterValueFilter = PersitedFilterWithBooleanOperationManager<TElement, TParameter>.ConvertToParameterValueFilter(availableFilters, filter);
 
-                foreach (var filter in model.Filters)
-                {
-                    ParameterValueFilter<TElement, TParameter> parameterValueFilter = PersitedFilterWithBooleanOperationManager<TElement, TParameter>.ConvertToParameterValueFilter(availableFilters, filter);
-
-                    // A rule that matches none of the available filters comes back null and is
-                    // left out.
-                    if (parameterValueFilter != null)
-                        filterComposition.Filters.Add(parameterValueFilter);
-                }
-
-                if (model.RecursiveSets != null)
-                {
-                    foreach (var recursiveSet in model.RecursiveSets)
-                    {
-                        // A nested set that throws passes its exception on to this set's caller.
-                        IFilter<TElement> nestedFilter = ConstructRecursiveFilter(recursiveSet, availableFilters, filterComposition);
-                        filterComposition.Filters.Add(nestedFilter);
-                    }
-                }
-
-                return filterComposition;
-            } catch (Exception e)
-            {
-                // A set that can't be built, such as one with a null Filters list, is not silently
-                // replaced by a filter that matches everything.
-                throw;
+                // A rule that matches none of the available filters comes back null and is
+                // left out.
+                if (parameterValueFilter != null)
+                    filterComposition.Filters.Add(parameterValueFilter);
             }
+
+            if (model.RecursiveSets != null)
+            {
+                foreach (var recursiveSet in model.RecursiveSets)
+                {
+                    // A nested set that throws passes its exception on to this set's caller.
+                    IFilter<TElement> nestedFilter = ConstructRecursiveFilter(recursiveSet, availableFilters, filterComposition);
+                    filterComposition.Filters.Add(nestedFilter);
+                }
+            }
+
+            return filterComposition;
         }
     }
 }   //end of namespace

@@ -27,7 +27,7 @@ namespace TorteVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
             IList<Dimension> dimensions = null;
             if(item!=null)
             {
-                ElementMeasurerGeneric elementMeasurer = null;
+                ElementMeasurerGeneric elementMeasurer;
                 // With no view supplied, the measurer is built without a view provider and a null
                 // view is still passed on to MeasureElement.
                 if (_view != null)
